@@ -1,0 +1,26 @@
+using Xunit;
+
+namespace ReduPET_AirCalc.Tests
+{
+    public class AirFlowCalcTests
+    {
+        [Fact]
+        public void UnsetDensityBecomesDefaultAndGivesCommentExample()
+        {
+            ReduPet_Formulas.AirFlowCalc calc = new ReduPet_Formulas.AirFlowCalc { ResinThroughput = 100, ResinTempIn = 20, ResinTempOut = 170, ProcAirTempIn = 180, ProcAirTempOut = 120 };
+            calc.Calculate();
+            Assert.Equal(422, calc.ReqProcAir);
+            Assert.Equal(79, calc.EngPKGRes);
+            Assert.Equal(0.9, calc.ProAirDen);
+        }
+
+        [Fact]
+        public void GivenDensityIsUsedAndKept()
+        {
+            ReduPet_Formulas.AirFlowCalc calc = new ReduPet_Formulas.AirFlowCalc { ResinThroughput = 100, ResinTempIn = 20, ResinTempOut = 170, ProcAirTempIn = 180, ProcAirTempOut = 120, ProAirDen = 1.0 };
+            calc.Calculate();
+            Assert.Equal(469, calc.ReqProcAir);
+            Assert.Equal(1.0, calc.ProAirDen);
+        }
+    }
+}

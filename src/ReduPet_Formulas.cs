@@ -42,17 +42,14 @@ namespace ReduPET_AirCalc
                     ProAirDen = 0.9;
                 }
 
-                double num1;
-                double num2;
-
-                num1 = (this.ResinTempOut - this.ResinTempIn) * 1.875 * this.ResinThroughput;
+                double resinHeat = (this.ResinTempOut - this.ResinTempIn) * 1.875 * this.ResinThroughput;
                 // Process air must enter hotter than it leaves; equal temperatures divide by zero
                 // and give Infinity or NaN.
-                num2 = this.ProcAirTempIn - this.ProcAirTempOut;
+                double airTempDrop = this.ProcAirTempIn - this.ProcAirTempOut;
 
                 // Example: resin 20 to 170, throughput 100, air 180 to 120: 150*1.875*100/60*0.9 =
                 // 421.875, rounded to 422.
-                _ReqProcAir = (num1 / num2) * ProAirDen;
+                _ReqProcAir = (resinHeat / airTempDrop) * ProAirDen;
 
                 _ReqProcAir = Math.Round(_ReqProcAir);
 
